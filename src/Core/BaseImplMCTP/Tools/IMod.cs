@@ -1,0 +1,7 @@
+namespace Core.BaseImplMCTP.Tools
+{
+    public interface IMod
+    {
+        string PersistentString { get; set;}
+    }
+}

@@ -1,0 +1,8 @@
+namespace Core.BaseImplMCTP.Tools
+{
+    public enum OrderSide
+    {
+        Buy = 0,
+        Sell
+    }
+}
