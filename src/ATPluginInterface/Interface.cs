@@ -125,4 +125,12 @@ namespace ATPluginInterface
 		eMTPA_UI_Accounts = 2,
 		eMTPA_UI_Orders = 4
 	}
+
+	public interface MTPA_HOST_ITradingPluginEvents
+	{
+	}
+
+	public interface MTPA_HOST_ITradingPlugin
+	{
+	}
 }

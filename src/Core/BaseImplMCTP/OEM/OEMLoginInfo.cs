@@ -1,0 +1,6 @@
+namespace Core.BaseImplMCTP.OEM
+{
+    public class OEMLoginInfo
+    {
+    }
+}
