@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using System.Text;
 using Core.BaseImplMCTP.OEM;
 
 // Prints each OEM component named on the command line (all of them when none is named) with its
 // display name.
-Console.OutputEncoding = Encoding.UTF8;
 string[] names = args.Length > 0 ? args : Enum.GetNames(typeof(OEMComponent));
 foreach (string name in names)
 {
