@@ -1,4 +1,3 @@
-using Core.BaseImplMCTP.Tools;
 using Microsoft.Win32;
 
 namespace Core.BaseImplMCTP.Tools
